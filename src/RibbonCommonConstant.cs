@@ -79,9 +79,7 @@ namespace Welbetor.IA.iPCS.Platform.View.CWF.Ribbon
         public static void ProcessMouseEnter(MouseEventArgs e, Control control, RibbonToolTip tooltip)
         {
             Point pos;
-            PresentationSource ps;
             ToolTipChangedEventArgs ttce;
-            Size renderSize = new Size();
 
             if (control == null)
             {
@@ -90,16 +88,14 @@ namespace Welbetor.IA.iPCS.Platform.View.CWF.Ribbon
 
             // PointToScreen throws when the control is not connected to a presentation source, so
             // a detached control raises no event.
-            ps = PresentationSource.FromVisual(control);
-            if (ps == null)
+            if (PresentationSource.FromVisual(control) == null)
             {
                 return;
             }
 
             // Before the first layout pass RenderSize is empty, so the anchor falls at the
             // control's top-left corner.
-            renderSize = control.RenderSize;
-            if (double.IsNaN(renderSize.Height))
+            if (double.IsNaN(control.RenderSize.Height))
             {
                 // With no usable height the tooltip is anchored at the top-left corner instead of
                 // below the control.
