@@ -34,8 +34,7 @@ namespace Welbetor.IA.iPCS.Platform.View.CWF.Ribbon
         public static string GetString(string key)
         {
             // This resolves to the ribbon library's own assembly, not the caller's.
-            Assembly assembly = Assembly.GetExecutingAssembly();
-            return GetString(key, assembly);
+            return GetString(key, Assembly.GetExecutingAssembly());
         }
 
         /// <summary>
@@ -50,8 +49,6 @@ namespace Welbetor.IA.iPCS.Platform.View.CWF.Ribbon
             // on different threads see a single manager.
             lock (typeof(Localization))
             {
-                string value = null;
-
                 if (string.IsNullOrEmpty(key))
                 {
                     return null;
@@ -85,16 +82,14 @@ namespace Welbetor.IA.iPCS.Platform.View.CWF.Ribbon
                     CultureInfo cultureInfo = Thread.CurrentThread.CurrentCulture;
                     // If no resource name matched, the manager is still null and the exception
                     // lands in the catch below; a missing key gives null, not the key.
-                    value = resourceManager.GetString(key, cultureInfo);
+                    return resourceManager.GetString(key, cultureInfo);
                 }
                 catch
                 {
                     // On any failure the key itself is returned, so the caller still has a
                     // non-null string to show.
-                    value = key;
+                    return key;
                 }
-
-                return value;
             }
         }
     }
